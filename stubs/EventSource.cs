@@ -26,6 +26,12 @@ namespace StandIn
         // GetConnectionInterface, GetConnectionPointContainer and EnumConnections: never called.
         private delegate int UnusedMethod(IntPtr self, IntPtr result);
 
+        // QueryInterface, AddRef and Release are static and keep the count in the object's own
+        // memory, since the runtime may still release a wrapper while it shuts down.
+        private static readonly QueryInterfaceMethod queryInterface = QueryInterface;
+        private static readonly ReferenceMethod addRef = AddRef;
+        private static readonly ReferenceMethod release = Release;
+
         // The delegates behind the function pointers; they live as long as this object.
         private readonly Delegate[] methods;
         private readonly IntPtr connectionPoint;
@@ -36,9 +42,9 @@ namespace StandIn
         {
             methods = new Delegate[]
             {
-                new QueryInterfaceMethod(QueryInterface),
-                new ReferenceMethod(AddRef),
-                new ReferenceMethod(Release),
+                queryInterface,
+                addRef,
+                release,
                 new UnusedMethod(NotImplemented),
                 new UnusedMethod(NotImplemented),
                 new AdviseMethod(Advise),
@@ -50,12 +56,17 @@ namespace StandIn
             {
                 Marshal.WriteIntPtr(vtable, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(methods[i]));
             }
-            connectionPoint = Marshal.AllocHGlobal(IntPtr.Size);
+            // The object: its vtable pointer, then its reference count.
+            connectionPoint = Marshal.AllocHGlobal(IntPtr.Size + sizeof(int));
             Marshal.WriteIntPtr(connectionPoint, vtable);
+            Marshal.WriteInt32(connectionPoint, IntPtr.Size, 0);
         }
 
         // The references that the connection point's holders hold: 0 once all have released it.
-        public int ReferenceCount { get; private set; }
+        public int ReferenceCount
+        {
+            get { return Marshal.ReadInt32(connectionPoint, IntPtr.Size); }
+        }
 
         public int SinkCount
         {
@@ -85,7 +96,7 @@ namespace StandIn
             throw new NotImplementedException();
         }
 
-        private int QueryInterface(IntPtr self, ref Guid riid, out IntPtr ppv)
+        private static int QueryInterface(IntPtr self, ref Guid riid, out IntPtr ppv)
         {
             if (riid == IID_IUnknown || riid == typeof(IConnectionPoint).GUID)
             {
@@ -97,14 +108,18 @@ namespace StandIn
             return E_NOINTERFACE;
         }
 
-        private int AddRef(IntPtr self)
+        private static int AddRef(IntPtr self)
         {
-            return ++ReferenceCount;
+            int count = Marshal.ReadInt32(self, IntPtr.Size) + 1;
+            Marshal.WriteInt32(self, IntPtr.Size, count);
+            return count;
         }
 
-        private int Release(IntPtr self)
+        private static int Release(IntPtr self)
         {
-            return --ReferenceCount;
+            int count = Marshal.ReadInt32(self, IntPtr.Size) - 1;
+            Marshal.WriteInt32(self, IntPtr.Size, count);
+            return count;
         }
 
         private int Advise(IntPtr self, IntPtr sink, out int cookie)
