@@ -1,5 +1,3 @@
-#pragma warning disable 108
-
 namespace SKYPE4COMLib {
     
     internal sealed partial class _ISkypeEvents_EventProvider {
@@ -428,4 +426,3 @@ namespace SKYPE4COMLib {
         }
     }
 }
-#pragma warning restore 108
