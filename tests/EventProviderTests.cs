@@ -99,6 +99,12 @@ public class EventProviderTests
         Assert.Equal(0, source.SinkCount);
         Assert.Equal(0, source.ReferenceCount);
         Assert.Empty(heard);
+
+        // A second Dispose does nothing, and a later add subscribes afresh.
+        ((IDisposable)events).Dispose();
+        events.MessageStatus += OnMessageStatus;
+        FireMessageStatus();
+        Assert.Single(heard);
     }
 
     [Fact]

@@ -400,7 +400,8 @@ namespace SKYPE4COMLib {
         
         /// <summary>
         /// Called by Dispose: unadvises every listed helper and releases the connection point, under
-        /// the instance lock. An ordinary method, since Dispose calls it by name.
+        /// the instance lock, leaving the state from before any add. An ordinary method, since
+        /// Dispose calls it by name.
         /// </summary>
         public void Finalize() {
             int count;
@@ -416,6 +417,9 @@ namespace SKYPE4COMLib {
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    // As after the last remove: a second call finds nothing, and an add runs Init.
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
                 }
             }
             finally {
