@@ -57,7 +57,7 @@ namespace SKYPE4COMLib {
             // failing HRESULT into an exception, so a container that lacks this connection point
             // stops the add here.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // A fresh list each time means helpers from before an earlier release are never seen
             // again.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
